@@ -1,7 +1,7 @@
 namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
 {
     using System;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using JaldeMex.Automation.SoMachineBasic.Common.CommonCore.ManagementLevel;
 
     public class CatalogVersion

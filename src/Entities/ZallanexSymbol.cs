@@ -6,7 +6,7 @@ namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
     using System.Collections.ObjectModel;
     using System.Dynamic;
     using System.Reflection;
-    using Microsoft.Practices.ServiceLocation;
+    using CommonServiceLocator;
     using JaldeMex.Automation.SoMachineBasic.Common.CommonCore;
     using JaldeMex.Automation.SoMachineBasic.Common.CommonCore.ManagementLevel;
     using JaldeMex.CustomerSoftware.IdqsFoundations.Internationalization;
