@@ -37,9 +37,9 @@ namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
             _maxLevel = _managementLevelService.GetManagementLevelFollowingCatalogVersion(_managementLevelService.GetCatalogVersionMax());
         }
 
-        public CatalogVersion(string catalogVersionMin, string cataloVersionMax): this(catalogVersionMin)
+        public CatalogVersion(string catalogVersionMin, string catalogVersionMax): this(catalogVersionMin)
         {
-            this._maxLevel = _managementLevelService.GetManagementLevelFollowingCatalogVersion(new Version(cataloVersionMax));
+            this._maxLevel = _managementLevelService.GetManagementLevelFollowingCatalogVersion(new Version(catalogVersionMax));
         }
     }
 }

@@ -51,7 +51,7 @@ namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
 
         private readonly List<DynamiqueEnumType> _supportedModes;
 
-        private readonly List<string> _associatedSamples;
+        private readonly List<string> _associatedTemplates;
 
         private readonly Dictionary<int, IoPrenaming> _digitalInputPrenaming;
 
@@ -152,7 +152,7 @@ namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
 
         public List<string> AssociatedTemplates
         {
-            get { return _associatedSamples; }
+            get { return _associatedTemplates; }
         }
 
         public List<string> CompatibleVersions
@@ -272,7 +272,7 @@ namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
             this._customTypes = new Dictionary<string, ExpandoObject>();
             this._connectors = new List<ConnectorBase>();
             this._configurationStructure = new Dictionary<string, string>();
-            this._associatedSamples = new List<string>();
+            this._associatedTemplates = new List<string>();
             this._defaultSerialLineValues = new List<PropertyValueAccess>();
             this._systemObjectsReadOnly=new List<string>();
         }        

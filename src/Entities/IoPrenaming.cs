@@ -13,19 +13,19 @@ namespace JaldeMex.Automation.SoMachineBasic.Catalog.EntitiesCatalog
 
         public bool AreSymbolAndCommentEquals(string symbol, string comment)
         {
-            string symbolArea = string.Empty;
+            string symbolLocalized = string.Empty;
             string commentLocalized = string.Empty;
             string commentEnglish = string.Empty;
             if (this.Symbol != null)
             {
-                symbolArea = this.Symbol.AvailableCultures.Contains(CultureInfo.CurrentUICulture) ? this.Symbol[CultureInfo.CurrentUICulture] : this.Symbol.Default;
+                symbolLocalized = this.Symbol.AvailableCultures.Contains(CultureInfo.CurrentUICulture) ? this.Symbol[CultureInfo.CurrentUICulture] : this.Symbol.Default;
             }
             if (this.Comment != null)
             {
                 commentLocalized = this.Comment.AvailableCultures.Contains(CultureInfo.CurrentUICulture) ? this.Comment[CultureInfo.CurrentUICulture] : this.Comment.Default;
                 commentEnglish = this.Comment.Default;
             }
-            return symbolArea == symbol && (commentLocalized == comment || commentEnglish == comment);
+            return symbolLocalized == symbol && (commentLocalized == comment || commentEnglish == comment);
         }
     }
 }
